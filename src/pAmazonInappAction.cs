@@ -1,0 +1,32 @@
+using System;
+using System.Xml.Serialization;
+using ProtoBuf;
+
+namespace protocol
+{
+    /// <summary>
+    /// Carries an Amazon purchase receipt as an opaque string for the server.
+    /// </summary>
+    [global::ProtoBuf.ProtoContractAttribute(Name = @"pAmazonInappAction")]
+    [global::System.Serializable]
+    public class pAmazonInappAction : global::ProtoBuf.IExtensible
+    {
+          private string _receipt;
+
+          public pAmazonInappAction() {}
+
+          /// <summary>
+          /// Required. A null receipt fails to serialize instead of being sent.
+          /// </summary>
+          [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"receipt", DataFormat = global::ProtoBuf.DataFormat.Default)]
+          public string receipt
+          {
+                get { return _receipt; }
+                set { _receipt = value; }
+          }
+          private global::ProtoBuf.IExtension extensionObject;
+          global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Xml.Serialization;
+using ProtoBuf;
+
+namespace protocol
+{
+    /// <summary>
+    /// Chat request with one required text field.
+    /// </summary>
+    [global::ProtoBuf.ProtoContractAttribute(Name = @"pChatAction")]
+    [global::System.Serializable]
+    public class pChatAction : global::ProtoBuf.IExtensible
+    {
+          private string _message;
+
+          public pChatAction() {}
+
+          /// <summary>
+          /// Required, so serializing with a null message is expected to fail rather than send an
+          /// empty field.
+          /// </summary>
+          [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
+          public string message
+          {
+                get { return _message; }
+                set { _message = value; }
+          }
+          private global::ProtoBuf.IExtension extensionObject;
+          global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}
