@@ -38,8 +38,9 @@ namespace protocol.Tests
             user.nicknameSpecified = false;
             Assert.False(RoundTrip(user).nicknameSpecified);
             user.nicknameSpecified = true;
-            Assert.Equal("", RoundTrip(user).nickname);
-            Assert.True(RoundTrip(user).nicknameSpecified);
+            var empty = RoundTrip(user);
+            Assert.Equal("", empty.nickname);
+            Assert.True(empty.nicknameSpecified);
         }
 
         [Fact]
