@@ -16,7 +16,7 @@ namespace protocol
           public pAmazonInappAction() {}
 
           /// <summary>
-          /// Required. A null receipt fails to serialize instead of being sent.
+          /// Required, but protobuf-net leaves a null receipt out rather than refusing it.
           /// </summary>
           [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"receipt", DataFormat = global::ProtoBuf.DataFormat.Default)]
           public string receipt

@@ -16,8 +16,8 @@ namespace protocol
           public pChatAction() {}
 
           /// <summary>
-          /// Required, so serializing with a null message is expected to fail rather than send an
-          /// empty field.
+          /// Required, but protobuf-net leaves a null message out rather than refusing it, so it
+          /// reads back as null.
           /// </summary>
           [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
           public string message

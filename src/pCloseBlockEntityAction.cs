@@ -17,7 +17,7 @@ namespace protocol
           public pCloseBlockEntityAction() {}
 
           /// <summary>
-          /// Required. A null position fails to serialize.
+          /// Required, but protobuf-net leaves a null position out rather than refusing it.
           /// </summary>
           [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"chunk_position", DataFormat = global::ProtoBuf.DataFormat.Default)]
           public pChunkPosition chunk_position
