@@ -27,7 +27,7 @@ namespace protocol
       get { return _message != null; }
       // Acts only when the requested state differs from the current one: true stores the getter's
       // value, an empty string, and false clears the field back to null.
-      set { if (value == (_message == null)) _message = value ? this.message : (string)null; }
+      set { if (value == (_message == null)) _message = value ? this.message : null; }
     }
     /// <summary>
     /// protobuf-net finds ShouldSerialize and Reset by name, so message is written only when

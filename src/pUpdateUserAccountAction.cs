@@ -25,7 +25,7 @@ namespace protocol {
       get { return (_nickname != null); }
       // Setting true on an unset field stores the getter's default, so an empty nickname is then
       // sent. False clears it to null. Setting the current state does nothing.
-      set { if (value == (_nickname == null)) _nickname = value ? nickname : (string) null; }
+      set { if (value == (_nickname == null)) _nickname = value ? nickname : null; }
     }
 
     /// <summary>
@@ -75,7 +75,7 @@ namespace protocol {
     public bool fcm_idSpecified
     {
       get { return (_fcm_id != null); }
-      set { if (value == (_fcm_id == null)) _fcm_id = value ? fcm_id : (string) null; }
+      set { if (value == (_fcm_id == null)) _fcm_id = value ? fcm_id : null; }
     }
 
     private bool ShouldSerializefcm_id() { return fcm_idSpecified; }
